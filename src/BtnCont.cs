@@ -186,7 +186,7 @@ public class BtnCont : MonoBehaviour {
 
     public void AdinYaz()
     {
-        PlayerPrefs.GetString("returnto", "temp");
+        PlayerPrefs.SetString("returnto", "temp");
         PlayerPrefs.SetInt("level", PlayerPrefs.GetInt("level", 0) + 1);
         PlayerPrefs.SetInt("vlevel", PlayerPrefs.GetInt("vlevel", 0) + 1);
         

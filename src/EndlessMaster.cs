@@ -132,6 +132,7 @@ public class EndlessMaster : MonoBehaviour
 
 		void Start () 
 		{
+			myFadeOut = fadeout.GetComponent<FadeOut>();		// for calling the page turn animation
 			////////////////////////////////////////////////////////// IS IT A NEW NAME ? ///////////////
 	        if (PlayerPrefs.GetInt("namechange", 1) == 0)
 	        {
@@ -179,7 +180,6 @@ public class EndlessMaster : MonoBehaviour
 			text_higscore.text = hiscore.ToString();
 			text_starz.text = starzTotal.ToString();
 			text_score.text = " ";
-			myFadeOut = fadeout.GetComponent<FadeOut>();		// for calling the page turn animation
 			myBombUpdater = gameObject.GetComponent<bombupdater>();	// to update bomb itemcounts
 			myBombUpdater.updateBombVisuals();					// update bomb nums
 

@@ -273,7 +273,7 @@ public class ModernMaster : MonoBehaviour
     {
         starz = newVal;
         starzTotal = starzTotal + 1;
-        PlayerPrefs.SetInt("stot", starzTotal);
+        PlayerPrefs.SetInt("stotM", starzTotal);
         if (newVal > starzMax)
         {
             myOwl.setMsg("Tebrikler", "Yeni Rekor!");
@@ -409,7 +409,7 @@ public class ModernMaster : MonoBehaviour
 
         }
 
-        int.TryParse(PlayerPrefs.GetString("superscore" + levelId.ToString(), "0"), out superhi);
+        int.TryParse(PlayerPrefs.GetString("superscoreM" + levelId.ToString(), "0"), out superhi);
         if (superhi <= 0) { superhi = ((2 * levelId) + 294) * 1100 / 294; PlayerPrefs.SetString("superscoreM" + levelId.ToString(), superhi.ToString()); }
         if (superhi < 1100) { superhi = ((2 * levelId) + 294) * 1100 / 294; PlayerPrefs.SetString("superscoreM" + levelId.ToString(), superhi.ToString()); }
     }
