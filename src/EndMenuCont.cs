@@ -1,0 +1,8 @@
+/*
+ * The end-of-level panel.
+ */
+using UnityEngine;
+
+public class EndMenuCont : MonoBehaviour
+{
+}
