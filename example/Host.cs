@@ -32,6 +32,7 @@ public static class Host
 
 	public static void Start(string scene)
 	{
+		Engine.quit = false;
 		Scenes.Register();
 		Engine.LoadScene(scene);
 		Step();
@@ -82,7 +83,13 @@ public static class Host
 
 	static void Step()
 	{
+		ShowScene();
 		Engine.Step();
+		ShowScene();
+	}
+
+	static void ShowScene()
+	{
 		string scene = SceneManager.GetActiveScene().name;
 		if (scene != shownScene)
 		{

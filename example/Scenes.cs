@@ -312,7 +312,7 @@ public static class Scenes
 	}
 
 	/// <summary>Gives each unset public field of a script a fresh object named after the field.</summary>
-	static void Fill(MonoBehaviour script)
+	static void Fill(MonoBehaviour script, string prefix = "")
 	{
 		foreach (FieldInfo f in script.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
 		{
@@ -322,13 +322,13 @@ public static class Scenes
 			int length;
 			if (!t.IsArray)
 			{
-				f.SetValue(script, Create(script, t, f.Name));
+				f.SetValue(script, Create(script, t, prefix + f.Name));
 			}
 			else if (lengths.TryGetValue(f.Name, out length))
 			{
 				Array a = Array.CreateInstance(t.GetElementType(), length);
 				for (int i = 0; i < length; i++)
-					a.SetValue(Create(script, t.GetElementType(), f.Name + i), i);
+					a.SetValue(Create(script, t.GetElementType(), prefix + f.Name + i), i);
 				f.SetValue(script, a);
 			}
 		}
@@ -357,7 +357,7 @@ public static class Scenes
 			return o.transform;
 		Component c = o.AddComponent(t);
 		if (c is MonoBehaviour)
-			Fill((MonoBehaviour)c);
+			Fill((MonoBehaviour)c, name + ".");
 		return c;
 	}
 }
