@@ -75,11 +75,11 @@ public abstract class Play
 	}
 
 	/// <summary>The tiles of a dictionary word of that length that the board's letters can spell.</summary>
-	protected static GameObject[] FindWord(int length)
+	protected static GameObject[] FindWord(int length, GameObject[] tiles = null)
 	{
 		if (words == null)
 			words = File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "Resources", "wordlist.txt"));
-		GameObject[] tiles = Tiles;
+		tiles = tiles ?? Tiles;
 		string[] letters = tiles.Select(t => t.GetComponent<LetterController>().getLetter()).ToArray();
 		foreach (string w in words.Where(x => x.Length == length))
 		{
@@ -98,11 +98,11 @@ public abstract class Play
 	}
 
 	/// <summary>The longest word the board can spell, or null.</summary>
-	protected static GameObject[] LongestWord()
+	protected static GameObject[] LongestWord(GameObject[] tiles = null)
 	{
 		for (int n = 8; n > 1; n--)
 		{
-			GameObject[] w = FindWord(n);
+			GameObject[] w = FindWord(n, tiles);
 			if (w != null)
 				return w;
 		}
