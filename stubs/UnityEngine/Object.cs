@@ -109,8 +109,6 @@ namespace UnityEngine
 
 		public string tag = "Untagged";
 
-		public GameObject() : this("New Game Object") { }
-
 		public GameObject(string name, params Type[] componentTypes)
 		{
 			this.name = name;
@@ -183,8 +181,6 @@ namespace UnityEngine
 		public GameObject gameObject { get; internal set; }
 
 		public Transform transform { get { return gameObject.transform; } }
-
-		public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
 
 		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 	}
@@ -273,11 +269,9 @@ namespace UnityEngine
 		}
 	}
 
-	public class YieldInstruction { }
+	public sealed class WaitForEndOfFrame { }
 
-	public sealed class WaitForEndOfFrame : YieldInstruction { }
-
-	public sealed class WaitForSecondsRealtime : YieldInstruction
+	public sealed class WaitForSecondsRealtime
 	{
 		internal readonly float seconds;
 

@@ -25,7 +25,6 @@ namespace UnityEngine
 		FreezePositionX = 1,
 		FreezePositionY = 2,
 		FreezeRotation = 4,
-		FreezePosition = 3,
 		FreezeAll = 7
 	}
 
@@ -34,7 +33,6 @@ namespace UnityEngine
 		public RigidbodyType2D bodyType;
 		public RigidbodyConstraints2D constraints;
 		public Vector2 velocity;
-		public float gravityScale = 1f;
 	}
 
 	public class Collider2D : Behaviour
@@ -44,18 +42,16 @@ namespace UnityEngine
 	public class BoxCollider2D : Collider2D
 	{
 		public Vector2 size = new Vector2(1f, 1f);
-		public Vector2 offset;
 
-		internal float Left { get { return transform.position.x + offset.x - size.x / 2f; } }
-		internal float Right { get { return transform.position.x + offset.x + size.x / 2f; } }
-		internal float Bottom { get { return transform.position.y + offset.y - size.y / 2f; } }
-		internal float Top { get { return transform.position.y + offset.y + size.y / 2f; } }
+		internal float Left { get { return transform.position.x - size.x / 2f; } }
+		internal float Right { get { return transform.position.x + size.x / 2f; } }
+		internal float Bottom { get { return transform.position.y - size.y / 2f; } }
+		internal float Top { get { return transform.position.y + size.y / 2f; } }
 	}
 
 	public class Collision2D
 	{
 		public Collider2D collider { get; internal set; }
-		public GameObject gameObject { get { return collider.gameObject; } }
 	}
 
 	public struct RaycastHit2D
@@ -90,7 +86,7 @@ namespace UnityEngine
 				bool frozenX = (body.constraints & RigidbodyConstraints2D.FreezePositionX) != 0;
 				bool frozenY = (body.constraints & RigidbodyConstraints2D.FreezePositionY) != 0;
 				Vector2 v = body.velocity;
-				v.y = frozenY ? 0f : v.y + Gravity * body.gravityScale * dt;
+				v.y = frozenY ? 0f : v.y + Gravity * dt;
 				if (frozenX)
 					v.x = 0f;
 				float dy = v.y * dt;

@@ -48,17 +48,11 @@ namespace UnityEngine.Advertisements
 
 namespace UnityEngine.Analytics
 {
-	public enum AnalyticsResult
-	{
-		Ok
-	}
-
 	public static class Analytics
 	{
-		public static AnalyticsResult CustomEvent(string customEventName, IDictionary<string, object> eventData)
+		public static void CustomEvent(string customEventName, IDictionary<string, object> eventData)
 		{
 			Debug.Log("analytics " + customEventName + ": " + string.Join(", ", eventData.Select(p => p.Key + "=" + p.Value)));
-			return AnalyticsResult.Ok;
 		}
 	}
 }

@@ -27,13 +27,9 @@ namespace UnityEngine.UI
 		public Sprite sprite;
 	}
 
-	public class Selectable : Behaviour
+	public class Button : Behaviour
 	{
 		public bool interactable = true;
-	}
-
-	public class Button : Selectable
-	{
 		public ButtonClickedEvent onClick = new ButtonClickedEvent();
 
 		public class ButtonClickedEvent
