@@ -25,6 +25,7 @@ public class MenuTests : Play
 		Assert.False(Clickable("CarkCevirClick"));
 		Assert.Equal("%50 tamamlandı", Text("Text_Completed"));
 		Assert.Equal("V 1.0", Text("Text_version"));
+		Assert.Null(Host.Find("SoundObject"));
 		Assert.Equal(1, PlayerPrefs.GetInt("GameOpened"));
 		Assert.Equal(4, Regex.Matches(shown, "notification in").Count);
 	}

@@ -53,6 +53,7 @@ namespace UnityEngine
 		/// <summary>Clears the scene, runs the builder registered for the name, then wakes the objects.</summary>
 		public static void LoadScene(string name)
 		{
+			// The scripts format numbers with ToString and show them with a decimal point.
 			CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
 			foreach (GameObject o in objects)
 				o.destroyed = true;

@@ -5,7 +5,6 @@
  * level has none), and wrongword.php records the word. Switched off, every call ends with error
  * set, as when the server can't be reached.
  */
-using System;
 using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine.Networking;
