@@ -521,7 +521,7 @@ public class ModernMaster : MonoBehaviour
         blocks = GameObject.FindGameObjectsWithTag("letter");
         foreach (GameObject tmpObject in blocks)
         {
-            myLC = tmpObject.GetComponent<LetterController>();
+            LetterController myLC = tmpObject.GetComponent<LetterController>();
 
             if (Mathf.Abs(tmpObject.transform.position.x - xPos) < 0.1 && myLC.isIced() == true)
                 return (true);

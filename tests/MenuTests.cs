@@ -38,9 +38,14 @@ public class MenuTests : Play
 		PlayerPrefs.SetInt("GameOpened", 3);
 		PlayerPrefs.SetString("lastbomba", DateTime.Now.AddHours(-hours).ToBinary().ToString());
 		Host.Start("menu");
-		int stock = Enumerable.Range(0, 6).Sum(i => PlayerPrefs.GetInt("bomb" + i, 9));
-		Assert.Equal(bonus, stock > 6 * 9);
-		Assert.Equal(bonus, Text("myOwl.msgText").EndsWith(" Bomba kazandın!"));
+		int[] won = Enumerable.Range(0, 6).Where(i => PlayerPrefs.GetInt("bomb" + i, 9) > 9).ToArray();
+		Assert.Equal(bonus ? 1 : 0, won.Length);
+		Assert.Equal(bonus, Host.Find("myOwl") != null);
+		if (bonus)
+		{
+			Assert.EndsWith(" Bomba kazandın!", Text("myOwl.msgText"));
+			Assert.Equal(new[] { "myOwl.icons" + won[0] }, Engine.Objects().Where(o => o.name.StartsWith("myOwl.icons")).Select(o => o.name));
+		}
 	}
 
 	[Fact]

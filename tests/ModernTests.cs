@@ -32,6 +32,21 @@ public class ModernTests : Play
 	}
 
 	[Fact]
+	public void SpelledTilesComeBackOnTopAndTheOthersKeepTheirLetters()
+	{
+		PlayerPrefs.SetInt("levelM", 1);
+		Host.Start("modern");
+		Run("wait 10");
+		// Blocks stand above the outer columns, where a spelled tile is destroyed instead.
+		GameObject[] word = FindWord(2, Tiles.Where(t => Mathf.Abs(t.transform.position.x) < 2).ToArray());
+		var others = Tiles.Except(word).ToDictionary(t => t, t => t.GetComponent<LetterController>().getLetter());
+		float top = others.Keys.Max(t => t.transform.position.y);
+		Spell(word);
+		Assert.All(word, t => Assert.True(t.transform.position.y > top));
+		Assert.All(others, o => Assert.Equal(o.Value, o.Key.GetComponent<LetterController>().getLetter()));
+	}
+
+	[Fact]
 	public void OutOfMovesWithoutAStarTheOfferAddsThreeAfterTheAd()
 	{
 		Host.Start("modern");
