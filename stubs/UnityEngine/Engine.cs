@@ -405,7 +405,7 @@ namespace UnityEngine
 	{
 		static string id;
 
-		/// <summary>A stable id for this machine, made from its name.</summary>
+		/// <summary>DEVICEID when it is set, else a stable id for this machine, made from its name.</summary>
 		public static string deviceUniqueIdentifier
 		{
 			get
@@ -413,7 +413,7 @@ namespace UnityEngine
 				if (id == null)
 				{
 					byte[] hash = System.Security.Cryptography.SHA1.HashData(System.Text.Encoding.UTF8.GetBytes(Environment.MachineName));
-					id = Convert.ToHexString(hash).ToLowerInvariant();
+					id = Environment.GetEnvironmentVariable("DEVICEID") ?? Convert.ToHexString(hash).ToLowerInvariant();
 				}
 				return id;
 			}
@@ -521,6 +521,35 @@ namespace UnityEngine
 		{
 			if (!string.IsNullOrEmpty(File))
 				System.IO.File.WriteAllLines(File, Values.Select(p => p.Key + "=" + p.Value));
+		}
+	}
+
+	/// <summary>
+	/// The stand-in servers' state, kept in the file named by SERVERDATA (nowhere when it is unset):
+	/// a line per record, its kind first, its fields split by tabs.
+	/// </summary>
+	internal static class ServerData
+	{
+		static string File { get { return Environment.GetEnvironmentVariable("SERVERDATA"); } }
+
+		static string[][] Records()
+		{
+			if (string.IsNullOrEmpty(File) || !System.IO.File.Exists(File))
+				return new string[0][];
+			return System.IO.File.ReadAllLines(File).Select(l => l.Split('\t')).ToArray();
+		}
+
+		/// <summary>The fields of the records of that kind.</summary>
+		public static IEnumerable<string[]> Load(string kind)
+		{
+			return Records().Where(r => r[0] == kind).Select(r => r.Skip(1).ToArray());
+		}
+
+		/// <summary>Replaces the records of that kind.</summary>
+		public static void Save(string kind, IEnumerable<string[]> records)
+		{
+			if (!string.IsNullOrEmpty(File))
+				System.IO.File.WriteAllLines(File, Records().Where(r => r[0] != kind).Concat(records.Select(r => new[] { kind }.Concat(r).ToArray())).Select(r => string.Join("\t", r)));
 		}
 	}
 }

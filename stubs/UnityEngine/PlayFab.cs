@@ -1,10 +1,12 @@
 /*
  * Stand-in for the PlayFab client SDK: accounts by custom id, player statistics that keep their
  * highest value, and the leaderboard around the player. Calls answer on a later frame, as the
- * SDK's do; before a login, or with the failing switch on, they call the error callback.
+ * SDK's do; before a login, or with the failing switch on, they call the error callback. Accounts
+ * and statistics are kept in SERVERDATA (see ServerData).
  */
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -28,8 +30,8 @@ namespace PlayFab
 		/// <summary>The switch: on makes every call fail.</summary>
 		public static bool failing;
 
-		static readonly HashSet<string> accounts = new HashSet<string>();
-		static readonly Dictionary<string, Dictionary<string, int>> statistics = new Dictionary<string, Dictionary<string, int>>();
+		static HashSet<string> accounts;
+		static Dictionary<string, Dictionary<string, int>> statistics;
 		static string player;
 
 		public static bool IsClientLoggedIn()
@@ -46,6 +48,11 @@ namespace PlayFab
 					errorCallback(new PlayFabError { ErrorMessage = "Login failed" });
 					return;
 				}
+				if (accounts == null)
+				{
+					accounts = new HashSet<string>(ServerData.Load("account").Select(r => r[0]));
+					statistics = ServerData.Load("statistic").GroupBy(r => r[0]).ToDictionary(g => g.Key, g => g.ToDictionary(r => r[1], r => int.Parse(r[2], CultureInfo.InvariantCulture)));
+				}
 				string id = Convert.ToHexString(SHA1.HashData(Encoding.UTF8.GetBytes(request.CustomId))).Substring(0, 16);
 				bool created = !accounts.Contains(id);
 				if (created && request.CreateAccount != true)
@@ -53,7 +60,8 @@ namespace PlayFab
 					errorCallback(new PlayFabError { ErrorMessage = "User not found" });
 					return;
 				}
-				accounts.Add(id);
+				if (accounts.Add(id))
+					ServerData.Save("account", accounts.Select(a => new[] { a }));
 				player = id;
 				resultCallback(new LoginResult { PlayFabId = id, NewlyCreated = created });
 			});
@@ -74,6 +82,7 @@ namespace PlayFab
 					if (!values.TryGetValue(player, out old) || s.Value > old)
 						values[player] = s.Value;
 				}
+				ServerData.Save("statistic", statistics.SelectMany(v => v.Value.Select(p => new[] { v.Key, p.Key, p.Value.ToString(CultureInfo.InvariantCulture) })));
 				resultCallback(new UpdatePlayerStatisticsResult { CustomData = customData });
 			});
 		}

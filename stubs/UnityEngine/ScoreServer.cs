@@ -2,11 +2,12 @@
  * Stand-in for the game's score server, reached through Unity's WWW with a form. It answers in
  * the process, with no network, by the last part of the URL: SetHiscore.php keeps the best name
  * and score per level, GetHiscore.php answers "name,score" of that best (an empty text when the
- * level has none), and wrongword.php records the word. Switched off, every call ends with error
- * set, as when the server can't be reached.
+ * level has none), and wrongword.php records the word. The bests are kept in SERVERDATA (see
+ * ServerData). Switched off, every call ends with error set, as when the server can't be reached.
  */
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using UnityEngine.Networking;
 
 namespace UnityEngine
@@ -45,7 +46,7 @@ namespace UnityEngine.Networking
 		/// <summary>Words sent to wrongword.php, in order.</summary>
 		public static readonly List<string> wrongWords = new List<string>();
 
-		static readonly Dictionary<string, KeyValuePair<string, int>> best = new Dictionary<string, KeyValuePair<string, int>>();
+		static Dictionary<string, KeyValuePair<string, int>> best;
 
 		internal static string Answer(string url, Dictionary<string, string> form, out string error)
 		{
@@ -55,6 +56,8 @@ namespace UnityEngine.Networking
 				error = "Cannot resolve destination host";
 				return "";
 			}
+			if (best == null)
+				best = ServerData.Load("best").ToDictionary(r => r[0], r => new KeyValuePair<string, int>(r[1], int.Parse(r[2], CultureInfo.InvariantCulture)));
 			string level;
 			form.TryGetValue("level", out level);
 			KeyValuePair<string, int> entry;
@@ -64,7 +67,10 @@ namespace UnityEngine.Networking
 					int score;
 					int.TryParse(form["score"], NumberStyles.Integer, CultureInfo.InvariantCulture, out score);
 					if (!best.TryGetValue(level, out entry) || score > entry.Value)
+					{
 						best[level] = new KeyValuePair<string, int>(form["name"], score);
+						ServerData.Save("best", best.Select(p => new[] { p.Key, p.Value.Key, p.Value.Value.ToString(CultureInfo.InvariantCulture) }));
+					}
 					return "";
 				case "GetHiscore.php":
 					return best.TryGetValue(level, out entry) ? entry.Key + "," + entry.Value.ToString(CultureInfo.InvariantCulture) : "";
