@@ -19,11 +19,12 @@ public static class Scenes
 	static readonly float[] columns = { -2.135f, -1.525f, -0.915f, -0.305f, 0.305f, 0.915f, 1.525f, 2.135f };
 	const float Row0 = -4.43f, RowStep = 0.6f;
 
-	/// <summary>Array fields Fill makes, with their lengths; those in hidden, and the owls, start inactive.</summary>
+	/// <summary>Array fields Fill makes, with their lengths.</summary>
 	static readonly Dictionary<string, int> lengths = new Dictionary<string, int>
 	{
 		{ "letters", 29 }, { "icons", 6 }, { "SbarStars", 3 }, { "Masks", 7 }, { "reds", 5 }, { "bombcounts", 5 }, { "spritelist", 10 }
 	};
+	/// <summary>Fields whose objects (an array's with an index after the name) start inactive, as the scripts show them later.</summary>
 	static readonly string[] hidden = { "SbarStars", "Masks", "myOwl" };
 
 	public static void Register()
