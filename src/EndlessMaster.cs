@@ -390,7 +390,7 @@ public class EndlessMaster : MonoBehaviour
 			score += (int)(word.Length*word.Length*bonus_multiplier*mode);
 			text_superscore.text = score.ToString();
 
-			starzFloat = score/difficulty; 
+			starzFloat = (float)score/difficulty; 
 
 			if(starzFloat>4.0f && starz<1 && sound ==1 && !starglowSound.isPlaying)
 			{
@@ -534,16 +534,16 @@ public class EndlessMaster : MonoBehaviour
 				{
 					if(i==0)
 					{
-						better_text_score.text = (item.Position+1).ToString() + "-" + item.DisplayName.ToUpper() + " " + item.StatValue;
+						better_text_score.text = (item.Position+1).ToString() + "-" + (item.DisplayName ?? item.PlayFabId).ToUpper() + " " + item.StatValue;
 					}
 					if(i==1)
 					{
-						text_score.text = (item.Position+1).ToString() + "-" + item.DisplayName.ToUpper() + " " + item.StatValue;
+						text_score.text = (item.Position+1).ToString() + "-" + (item.DisplayName ?? item.PlayFabId).ToUpper() + " " + item.StatValue;
           				text_score_glow.effectColor = Color.white;										// glow effect for the new score reset on gameover
 					}
 					if(i==2)
 					{
-						worse_text_score.text = (item.Position+1).ToString() + "-" + item.DisplayName.ToUpper() + " " + item.StatValue;
+						worse_text_score.text = (item.Position+1).ToString() + "-" + (item.DisplayName ?? item.PlayFabId).ToUpper() + " " + item.StatValue;
 					}
 					i++;
 				}
@@ -623,7 +623,7 @@ public class EndlessMaster : MonoBehaviour
                 	{
                 		if(check_letter.transform.position.y > tempypos)
                 		{
-							myLC = check_obj.GetComponent<LetterController>();
+							myLC = check_letter.GetComponent<LetterController>();
 							myLC.unfixmypos();											// jojo letter controllerda
 							
 							float falldif = 0.08f*(tempypos-check_letter.transform.position.y);			// how many blocks should i fall?

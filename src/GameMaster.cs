@@ -627,7 +627,7 @@ public partial class GameMaster : MonoBehaviour {
 					// letters in a column sharing the same x.
 					if (b.transform.position.x == tempxpos) {
 						if (b.transform.position.y > tempypos) {
-							myLC = a.GetComponent<LetterController> ();
+							myLC = b.GetComponent<LetterController> ();
 							myLC.unfixmypos ();
 							float forward = 0.08f * (tempypos - b.transform.position.y);
 							tempRb2d = b.GetComponent<Rigidbody2D>();

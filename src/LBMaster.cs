@@ -100,7 +100,7 @@ public class LBMaster : MonoBehaviour
 			{
 				// PlayFab positions are zero-based, so position 0 shows as rank 1.
 				rows[newRow].text = (item.Position + 1).ToString();
-				names[newRow].text = item.DisplayName.ToUpper();
+				names[newRow].text = (item.DisplayName ?? item.PlayFabId).ToUpper();
 				scores[newRow].text = item.StatValue.ToString();
 
 				container[newRow].SetActive(true);

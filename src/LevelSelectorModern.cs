@@ -1,6 +1,6 @@
 /*
  * Modern-mode counterpart of the level selection screen. It stores the level id under vlevelM and
- * levelM and loads the modern scene. The leaderboard and shop return keys still name levelselect,
+ * levelM and loads the modern scene. The leaderboard and shop return keys name levelselect2,
  * and Close or the back key goes to menu.
  */
 using UnityEngine;
@@ -70,7 +70,7 @@ public class LevelSelectorModern : MonoBehaviour
 
 	public void LeaderboardClick()
 	{
-		PlayerPrefs.SetString("rfleaderboard", "levelselect");
+		PlayerPrefs.SetString("rfleaderboard", "levelselect2");
 		fadeout.SetActive(true);
 		myFadeOut.setSceneToLoad("leaderboard");
 	}
@@ -78,7 +78,7 @@ public class LevelSelectorModern : MonoBehaviour
 
 	public void ShopClick()
 	{
-		PlayerPrefs.SetString("rfshop", "levelselect");
+		PlayerPrefs.SetString("rfshop", "levelselect2");
 		fadeout.SetActive(true);
 		myFadeOut.setSceneToLoad("shop");
 	}

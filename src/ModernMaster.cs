@@ -301,6 +301,7 @@ public class ModernMaster : MonoBehaviour
 
             score += (int)(word.Length * word.Length * bonus_multiplier * mode * 5);
             int letterScore = (int)(word.Length * bonus_multiplier * mode * 5);
+            starzFloat = (score * 3.6f) / ((Goal_Score * 10));
 
 
 
@@ -985,7 +986,7 @@ public class ModernMaster : MonoBehaviour
             }
 
         }
-        if ((levelId == 0) && (LinesFallen > Goal_LinesCount))
+        if ((levelId == 0) && (LinesFallen >= Goal_LinesCount))
         {
             switch (tutorial)
             {
@@ -1223,7 +1224,7 @@ public class ModernMaster : MonoBehaviour
             case 8: Goal_Type = 1; Goal_movesLeft = 16; Goal_Score = 1800; Goal_Header = "16 hamlede"; Goal_Msg = "Bütün buzları kırın"; Goal_LinesCount = 13; Goal_Ice_Count = 16; break;
             case 9: Goal_Type = 1; Goal_movesLeft = 16; Goal_Score = 1800; Goal_Header = "16 hamlede"; Goal_Msg = "Bütün buzları kırın"; Goal_LinesCount = 13; Goal_Ice_Count = 16; break;
 
-            case 10: break;
+            case 10:
             default: Goal_Type = 0; Goal_movesLeft = 6; Goal_Score = 500; Goal_Header = "6 hamlede"; Goal_Msg = "500 puan alın"; Goal_LinesCount = 13; break;
         }
         text_moves.text = Goal_movesLeft.ToString();

@@ -30,6 +30,7 @@ public class miniScore : MonoBehaviour {
 		}
 
 		if (lifespan > 0f) {
+			this.lifespan = this.lifespan - Time.deltaTime;
 			this.temptran.y = this.temptran.y + this.ySpeed;
 			this.transform.position = this.temptran;
 			if (this.meshcolor.a > 0f) {

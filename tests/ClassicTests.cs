@@ -23,6 +23,7 @@ public class ClassicTests : Play
 		Assert.Equal(80, PlayerPrefs.GetInt("hiscore0"));
 		Run("wait 3");
 		Assert.Equal(12, Tiles.Length);
+		Assert.DoesNotContain(Engine.Objects(), o => o.GetComponent<miniScore>() != null);
 	}
 
 	[Fact]

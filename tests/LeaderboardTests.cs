@@ -52,6 +52,16 @@ public class LeaderboardTests : Play
 	}
 
 	[Fact]
+	public void TheModernLevelSelectionIsWhereTheBoardAndTheShopReturn()
+	{
+		Host.Start("levelselect2");
+		Run("click LeaderboardClick", "wait 1", "click CloseClick", "wait 1");
+		Assert.Equal("levelselect2", Scene);
+		Run("click ShopClick");
+		Assert.Equal("levelselect2", PlayerPrefs.GetString("rfshop"));
+	}
+
+	[Fact]
 	public void ANewPlayerIsSentToChooseANameFirst()
 	{
 		PlayerPrefs.SetInt("namechange", 0);

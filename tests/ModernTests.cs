@@ -32,6 +32,17 @@ public class ModernTests : Play
 	}
 
 	[Fact]
+	public void TheLevelAfterTheLastTakesTheDefaultGoal()
+	{
+		PlayerPrefs.SetInt("levelM", 10);
+		Host.Start("modern");
+		Run("wait 10");
+		Assert.Equal(104, Tiles.Length);
+		Assert.Equal("6", Text("text_moves"));
+		Assert.Null(Host.Find("wannaCont"));
+	}
+
+	[Fact]
 	public void SpelledTilesComeBackOnTopAndTheOthersKeepTheirLetters()
 	{
 		PlayerPrefs.SetInt("levelM", 1);
@@ -80,6 +91,7 @@ public class ModernTests : Play
 		Host.Start("modern");
 		Run("wait 10");
 		Spell(FindWord(6));
+		Assert.NotNull(Host.Find("SbarStars0"));
 		Run("wait 1");
 		UseMoves(5);
 		Assert.Null(Host.Find("wannaCont"));

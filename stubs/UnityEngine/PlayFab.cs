@@ -105,7 +105,7 @@ namespace PlayFab
 				int start = Math.Max(0, Math.Min(at - (count - 1) / 2, board.Count - count));
 				var result = new GetLeaderboardAroundPlayerResult();
 				for (int i = start; i < Math.Min(board.Count, start + count); i++)
-					result.Leaderboard.Add(new PlayerLeaderboardEntry { Position = i, DisplayName = board[i].Key, StatValue = board[i].Value });
+					result.Leaderboard.Add(new PlayerLeaderboardEntry { Position = i, PlayFabId = board[i].Key, StatValue = board[i].Value });
 				resultCallback(result);
 			});
 		}
@@ -165,6 +165,8 @@ namespace PlayFab.ClientModels
 	public class PlayerLeaderboardEntry
 	{
 		public int Position;
+		public string PlayFabId;
+		/// <summary>Null until the player sets a display name, which nothing here does.</summary>
 		public string DisplayName;
 		public int StatValue;
 	}
