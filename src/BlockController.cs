@@ -48,9 +48,9 @@ public class BlockController : MonoBehaviour {
                 transform.position = new Vector3(this.transform.position.x,
                     myypos, this.transform.position.z);
 
-                GameObject lolmoly = Instantiate(fallDust,
+                GameObject tDust = Instantiate(fallDust,
                     this.transform.position, Quaternion.identity);
-                Destroy(lolmoly, 2f);
+                Destroy(tDust, 2f);
                 PosFixed = true;
                 return;
             }

@@ -789,12 +789,12 @@ public class EndlessMaster : MonoBehaviour
 
 		foreach(var item in xpos)
 		{
-			Vector3 poss = wp;
-			poss.x = item;							// assume letter is in X item line
+			Vector3 tempPos = wp;
+			tempPos.x = item;							// assume letter is in X item line
 
-			if(Vector3.Distance(poss,wp)<closestDistance)		// measure the distance to touch point and find it the closest X item line
+			if(Vector3.Distance(tempPos,wp)<closestDistance)		// measure the distance to touch point and find it the closest X item line
 			{
-				closestDistance = Vector3.Distance(poss,wp);
+				closestDistance = Vector3.Distance(tempPos,wp);
 				found_xpos = item;
 				Debug.Log(item);
 			}
@@ -1038,9 +1038,9 @@ public class EndlessMaster : MonoBehaviour
 			{
 			  		if(bombtype != -1)						// if a bomb is selected follow the current position of bomb
 			  		{
-						Vector3 mouse_post = Camera.main.ScreenToWorldPoint(Input.mousePosition);
-						mouse_post = new Vector3(mouse_post.x,mouse_post.y, bomb_object.transform.position.z);
-						bomb_object.transform.position = mouse_post;
+						Vector3 mouse_pos = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+						mouse_pos = new Vector3(mouse_pos.x,mouse_pos.y, bomb_object.transform.position.z);
+						bomb_object.transform.position = mouse_pos;
 			  		}
 			  		else
 			  		{
@@ -1185,19 +1185,19 @@ public class EndlessMaster : MonoBehaviour
 	}
 	private bool bitisikmi(Vector3 eski,Vector3 yeni)
 	{
-		float xark = md(eski.x - yeni.x);
-		if(xark >=0.62f)
+		float xfark = abs(eski.x - yeni.x);
+		if(xfark >=0.62f)
 		{
 			return false;
 		}
-		float yark = md(eski.y - yeni.y);
-		if(yark >=0.62f)
+		float yfark = abs(eski.y - yeni.y);
+		if(yfark >=0.62f)
 		{
 			return false;
 		}
 		return true;
 	}
-	private float md(float f)
+	private float abs(float f)
 	{
 		if(f>=0)
 		{
@@ -1666,8 +1666,8 @@ public class EndlessMaster : MonoBehaviour
 	private void fillwords()																				// read words from txt file
 	{
 		TextAsset linesOfWords = Resources.Load("wordlist") as TextAsset;
-		var linesk = linesOfWords.text.Split('\n');
-		foreach (var item in linesk)
+		var lines = linesOfWords.text.Split('\n');
+		foreach (var item in lines)
 		{
 			wordList.Add(item.Trim());
 		}
@@ -1678,9 +1678,9 @@ public class EndlessMaster : MonoBehaviour
 	private void unselectAll()
 	{
 		templetterobjects = GameObject.FindGameObjectsWithTag("letter");
-        foreach(GameObject letterr in templetterobjects)
+        foreach(GameObject letterobj in templetterobjects)
         {
-        	myLC = letterr.GetComponent<LetterController>();
+        	myLC = letterobj.GetComponent<LetterController>();
         	if(myLC.isSelected())
         	{
         		myLC.unSelectLetter();

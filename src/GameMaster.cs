@@ -1050,11 +1050,11 @@ public partial class GameMaster : MonoBehaviour {
 	/// includes diagonals and rejects tiles two steps apart (1.22).
 	/// </summary>
 	bool bitisikmi(Vector3 eski, Vector3 yeni){
-		float gap = md (eski.x - yeni.x);
+		float gap = abs (eski.x - yeni.x);
 		if (gap >= 0.62f) {
 			return false;
 		}
-		float gapy = md (eski.y - yeni.y);
+		float gapy = abs (eski.y - yeni.y);
 		if (gapy >= 0.62f) {
 			return false;
 		}
@@ -1064,7 +1064,7 @@ public partial class GameMaster : MonoBehaviour {
 	/// <summary>
 	/// Returns the absolute value of f.
 	/// </summary>
-	float md(float f){
+	float abs(float f){
 		if (f >= 0) {
 			return f;
 		} else {

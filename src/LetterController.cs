@@ -35,7 +35,7 @@ public class LetterController : MonoBehaviour
 	private int mode; // normal 0 modern 1
 	private float delay;
 	private int gameType; //0 yok, 1 modern, 2 vbelirsiz
-	private int posFixed;
+	private int supportChecks;
 
 
 
@@ -168,9 +168,9 @@ public class LetterController : MonoBehaviour
 		if (iced) { return; } // ICED !
 
 
-		// posFixed is reset to 20 by unfixmypos, which limits support checks to about 20 runs,
+		// supportChecks is reset to 20 by unfixmypos, which limits support checks to about 20 runs,
 		// roughly two seconds, after each landing.
-		if (posFixed > 0) { posFixed--; } else { return; }
+		if (supportChecks > 0) { supportChecks--; } else { return; }
 
 
 		if (transform.position.y < -4.4f) { return; }
@@ -252,7 +252,7 @@ public class LetterController : MonoBehaviour
 
 	public void unfixmypos()
 	{
-		posFixed = 20;
+		supportChecks = 20;
 	}
 
 

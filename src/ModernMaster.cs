@@ -458,8 +458,8 @@ public class ModernMaster : MonoBehaviour
     private void destroyLetters(int lscore)
     {
         checkLettersByType();
-        float tempyegitti = 0;
-        bool needesc = false;
+        float newY = 0;
+        bool lettersMoved = false;
         foreach (GameObject tmpObject in letterobjects)
         {
             myLC = tmpObject.GetComponent<LetterController>();
@@ -485,17 +485,17 @@ public class ModernMaster : MonoBehaviour
                         char newCharL = getRandomLetter()[0];
                         myLC.setLetter(letters[getCharNum(newCharL)], newCharL);
                         tmpObject.SetActive(false);
-                        tempyegitti = 3.25f + (3.25f - tmpObject.transform.position.y);
-                        tmpObject.transform.position = new Vector3(tmpObject.transform.position.x, tempyegitti, tmpObject.transform.position.z);
+                        newY = 3.25f + (3.25f - tmpObject.transform.position.y);
+                        tmpObject.transform.position = new Vector3(tmpObject.transform.position.x, newY, tmpObject.transform.position.z);
                         tmpObject.SetActive(true);
                     }
-                    needesc = true;
+                    lettersMoved = true;
                 }
             }
             if (myLC.getLetterType() == 6)
                 myLC.unSelectLetter();
         }
-        if (needesc == true)
+        if (lettersMoved == true)
         {
             letterobjects = GameObject.FindGameObjectsWithTag("letter");
             foreach (GameObject tmpObject in letterobjects)
@@ -830,8 +830,8 @@ public class ModernMaster : MonoBehaviour
                                 default: bombtype = -1; break;
 
                             }
-                            int howmanybombdoiHave = PlayerPrefs.GetInt("bomb" + bombtype.ToString(), 9);
-                            if (howmanybombdoiHave <= 0)
+                            int bombStock = PlayerPrefs.GetInt("bomb" + bombtype.ToString(), 9);
+                            if (bombStock <= 0)
                                 bombtype = -1;
                             Vector3 mouse = Camera.main.ScreenToWorldPoint(Input.mousePosition);
                             mouse = new Vector3(mouse.x, mouse.y, 0.0F);
@@ -907,16 +907,16 @@ public class ModernMaster : MonoBehaviour
 
     private bool bitisikmi(Vector3 eski, Vector3 yeni)
     {
-        float xfark = md(eski.x - yeni.x);
+        float xfark = abs(eski.x - yeni.x);
         if (xfark >= 0.62f)
             return false;
-        float yfark = md(eski.y - yeni.y);
+        float yfark = abs(eski.y - yeni.y);
         if (yfark >= 0.62f)
             return false;
         return true;
 
     }
-    private float md(float f)
+    private float abs(float f)
     {
         if (f >= 0) return (f); else return (-1 * f);
     }
@@ -961,24 +961,24 @@ public class ModernMaster : MonoBehaviour
         string line = scrambledLine;
         for (int i = 0; i < line.Length; i++)
         {
-            char laterChar;
+            char letterChar;
             GameObject createdLetter;
             switch (line[i])
             {
                 case '0':
-                    laterChar = getRandomLetter()[0];
+                    letterChar = getRandomLetter()[0];
                     createdLetter = Instantiate(letterPrefab, pos[i].position, Quaternion.identity);
                     myLC = createdLetter.GetComponent<LetterController>();
-                    myLC.setLetter(letters[getCharNum(laterChar)], laterChar);
+                    myLC.setLetter(letters[getCharNum(letterChar)], letterChar);
                     break;
                 case '1':
                     Instantiate(blockPrefab, pos[i].position, Quaternion.identity);
                     break;
                 case '2':
-                    laterChar = getRandomLetter()[0];
+                    letterChar = getRandomLetter()[0];
                     createdLetter = Instantiate(icePrefab, pos[i].position, Quaternion.identity);
                     myLC = createdLetter.GetComponent<LetterController>();
-                    myLC.setLetter(letters[getCharNum(laterChar)], laterChar);
+                    myLC.setLetter(letters[getCharNum(letterChar)], letterChar);
                     break;
                 case '3':
                     break;
@@ -1113,71 +1113,71 @@ public class ModernMaster : MonoBehaviour
         string word = getRandomLetter() + getRandomLetter() + getRandomLetter() + getRandomLetter() + getRandomLetter() + getRandomLetter() + getRandomLetter() + getRandomLetter();
         return word;
     }
-    static Dictionary<string, int> dy = new Dictionary<string, int> { 
+    static Dictionary<string, int> letterWeights = new Dictionary<string, int> { 
 {"a",11920},{"b",2844}  ,{"c",963},{"ç",1156}  ,{"d",4706},{"e",8912}  ,{"f",461},{"g",1253}  ,{"ğ",1125},{"h",1212},{"ı",5114},{"i",8600}  ,{"j",34},{"k",4693},{"l",5922},{"m",3752},{"n",4487},{"o",2476},{"ö",777},{"p",886},{"r",6722},{"s",3014},{"ş",1780},{"t",3014},{"u",3235},{"ü",1854},{"v",959},{"y",3336},{"z",1500}      
     };
     private string getRandomLetter()
     {
 
         int num = UnityEngine.Random.Range(0, 96697);
-        if (num < dy["a"]) return "a";
-        num -= dy["a"];
-        if (num < dy["e"]) return "e";
-        num -= dy["e"];
-        if (num < dy["i"]) return "i";
-        num -= dy["i"];
-        if (num < dy["r"]) return "r";
-        num -= dy["r"];
-        if (num < dy["l"]) return "l";
-        num -= dy["l"];
-        if (num < dy["ı"]) return "ı";
-        num -= dy["ı"];
-        if (num < dy["d"]) return "d";
-        num -= dy["d"];
-        if (num < dy["k"] - 10) return "k";
-        num -= dy["k"];
-        if (num < dy["n"]) return "n";
-        num -= dy["n"];
-        if (num < dy["m"]) return "m";
-        num -= dy["m"];
-        if (num < dy["y"]) return "y";
-        num -= dy["y"];
-        if (num < dy["u"]) return "u";
-        num -= dy["u"];
-        if (num < dy["s"]) return "s";
-        num -= dy["s"];
-        if (num < dy["t"]) return "t";
-        num -= dy["t"];
-        if (num < dy["b"]) return "b";
-        num -= dy["b"];
-        if (num < dy["o"]) return "o";
-        num -= dy["o"];
-        if (num < dy["ü"]) return "ü";
-        num -= dy["ü"];
-        if (num < dy["ş"]) return "ş";
-        num -= dy["ş"];
-        if (num < dy["z"]) return "z";
-        num -= dy["z"];
-        if (num < dy["g"]) return "g";
-        num -= dy["g"];
-        if (num < dy["h"]) return "h";
-        num -= dy["h"];
-        if (num < dy["ç"]) return "ç";
-        num -= dy["ç"];
-        if (num < dy["ğ"]) return "ğ";
-        num -= dy["ğ"];
-        if (num < dy["c"]) return "c";
-        num -= dy["c"];
-        if (num < dy["v"]) return "v";
-        num -= dy["v"];
-        if (num < dy["p"]) return "p";
-        num -= dy["p"];
-        if (num < dy["ö"]) return "ö";
-        num -= dy["ö"];
-        if (num < dy["f"]) return "f";
-        num -= dy["f"];
-        if (num < dy["j"]) return "j";
-        num -= dy["j"];
+        if (num < letterWeights["a"]) return "a";
+        num -= letterWeights["a"];
+        if (num < letterWeights["e"]) return "e";
+        num -= letterWeights["e"];
+        if (num < letterWeights["i"]) return "i";
+        num -= letterWeights["i"];
+        if (num < letterWeights["r"]) return "r";
+        num -= letterWeights["r"];
+        if (num < letterWeights["l"]) return "l";
+        num -= letterWeights["l"];
+        if (num < letterWeights["ı"]) return "ı";
+        num -= letterWeights["ı"];
+        if (num < letterWeights["d"]) return "d";
+        num -= letterWeights["d"];
+        if (num < letterWeights["k"] - 10) return "k";
+        num -= letterWeights["k"];
+        if (num < letterWeights["n"]) return "n";
+        num -= letterWeights["n"];
+        if (num < letterWeights["m"]) return "m";
+        num -= letterWeights["m"];
+        if (num < letterWeights["y"]) return "y";
+        num -= letterWeights["y"];
+        if (num < letterWeights["u"]) return "u";
+        num -= letterWeights["u"];
+        if (num < letterWeights["s"]) return "s";
+        num -= letterWeights["s"];
+        if (num < letterWeights["t"]) return "t";
+        num -= letterWeights["t"];
+        if (num < letterWeights["b"]) return "b";
+        num -= letterWeights["b"];
+        if (num < letterWeights["o"]) return "o";
+        num -= letterWeights["o"];
+        if (num < letterWeights["ü"]) return "ü";
+        num -= letterWeights["ü"];
+        if (num < letterWeights["ş"]) return "ş";
+        num -= letterWeights["ş"];
+        if (num < letterWeights["z"]) return "z";
+        num -= letterWeights["z"];
+        if (num < letterWeights["g"]) return "g";
+        num -= letterWeights["g"];
+        if (num < letterWeights["h"]) return "h";
+        num -= letterWeights["h"];
+        if (num < letterWeights["ç"]) return "ç";
+        num -= letterWeights["ç"];
+        if (num < letterWeights["ğ"]) return "ğ";
+        num -= letterWeights["ğ"];
+        if (num < letterWeights["c"]) return "c";
+        num -= letterWeights["c"];
+        if (num < letterWeights["v"]) return "v";
+        num -= letterWeights["v"];
+        if (num < letterWeights["p"]) return "p";
+        num -= letterWeights["p"];
+        if (num < letterWeights["ö"]) return "ö";
+        num -= letterWeights["ö"];
+        if (num < letterWeights["f"]) return "f";
+        num -= letterWeights["f"];
+        if (num < letterWeights["j"]) return "j";
+        num -= letterWeights["j"];
         return "a";
 
 
@@ -1186,8 +1186,8 @@ public class ModernMaster : MonoBehaviour
 
     private void fillwords()
     {
-        TextAsset bindata = Resources.Load("wordlist") as TextAsset;
-        string[] lines = bindata.text.Split(new char[] { '\n' });
+        TextAsset wordsTextFile = Resources.Load("wordlist") as TextAsset;
+        string[] lines = wordsTextFile.text.Split(new char[] { '\n' });
         foreach (string line in lines)
         {
 
