@@ -39,9 +39,9 @@ public class BtnCont : MonoBehaviour {
         sound = PlayerPrefs.GetInt("sound", 0);
 
         // A cark count above 4 shows carkCevir on the end menu; otherwise adYaz is shown instead.
-        int rv = PlayerPrefs.GetInt("cark", 0);
+        int cark = PlayerPrefs.GetInt("cark", 0);
         
-        if(rv > 4)
+        if(cark > 4)
         {
             carkCevir.SetActive(true);
             adYaz.SetActive(false);

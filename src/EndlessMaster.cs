@@ -1624,8 +1624,8 @@ public class EndlessMaster : MonoBehaviour
 	// 
 	private string getRandomWord() 
 	{
-		int word = UnityEngine.Random.Range(0,100);		// ilk 100 kelimeden geliyo burası random dedikse
-		string gen = randomWords[word];
+		int wordIndex = UnityEngine.Random.Range(0,100);		// ilk 100 kelimeden geliyo burası random dedikse
+		string gen = randomWords[wordIndex];
 
 		if(gen.Length==3)
 		{

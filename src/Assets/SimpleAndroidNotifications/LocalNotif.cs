@@ -114,7 +114,7 @@ public class LocalNotif : MonoBehaviour
 		{
 		    // Joins name, score and level from PlayerPrefs, each with its own default, into a
 		    // single message line.
-		    var newsupername = PlayerPrefs.GetString("lastsupername","OrnekOyuncuB") + " " + PlayerPrefs.GetString("lastsuperscore","1233123") + " puan yaptı (bölüm " + PlayerPrefs.GetString("lastsuperlevel","30") +")";
+		    var newMsg = PlayerPrefs.GetString("lastsupername","OrnekOyuncuB") + " " + PlayerPrefs.GetString("lastsuperscore","1233123") + " puan yaptı (bölüm " + PlayerPrefs.GetString("lastsuperlevel","30") +")";
 
 		    // The delay is a random 12 or 13 hours, since the integer maximum is excluded.
 		    var notificationParams = new NotificationParams
@@ -122,7 +122,7 @@ public class LocalNotif : MonoBehaviour
 		        Id = UnityEngine.Random.Range(0, int.MaxValue),
 		        Delay = TimeSpan.FromHours(UnityEngine.Random.Range(12, 14)),
 		        Title = "Skorunuz Geçildi",
-		        Message = newsupername,
+		        Message = newMsg,
 		        Ticker = "Ticker",
 		        Sound = true,
 		        Vibrate = true,
