@@ -379,7 +379,7 @@ public partial class GameMaster : MonoBehaviour {
 
 			// Progress toward the target. With superhi 1100, a score of 400 gives 0.364, which
 			// passes the first-star threshold of 0.36.
-			starzFloat = (float)((float)score / (float)superhi);
+			starzFloat = (float)score / superhi;
 			yellow.localScale = new Vector3 (starzFloat * 6.8f, 1f, 1f);
 
 			// The three checks are independent, so one big word can pass several thresholds and

@@ -28,7 +28,6 @@ public class LetterController : MonoBehaviour
 	private bool selected;
 	private int selectval;
 	private int sound;
-	private Vector3 tVec;
 
 	private int letterType; // 0 normal, 1 ok, 2 double, 3 silver, 4 gold, 5 plus10, 6 notselectable
 	public GameObject[] Masks;
@@ -260,8 +259,7 @@ public class LetterController : MonoBehaviour
 	{
 		if (score > 0)
 		{
-			tVec = transform.position;
-			GameObject tScore = Instantiate(mscore, tVec, Quaternion.identity);
+			GameObject tScore = Instantiate(mscore, transform.position, Quaternion.identity);
 			miniScore tScript = tScore.GetComponent<miniScore>();
 			tScript.setText(score);
 		}

@@ -22,13 +22,12 @@ public class LevelStarCheck : MonoBehaviour
 		Stars[0].SetActive(false);
 		Stars[1].SetActive(false);
 		Stars[2].SetActive(false);
-		int checkpoint = levelId;
 
 		if (levelId > 0)
 		{
 			// Example: levelId 3 in levelselect checks smax2; with 0 stars the button is disabled
 			// and all stars stay hidden.
-			int tlevel = checkpoint - 1;
+			int tlevel = levelId - 1;
 			int stars = 0;
 			if (String.Compare(tscene, "levelselect2") == 0) { stars = PlayerPrefs.GetInt("smaxM" + tlevel.ToString(), 0); } else { stars = PlayerPrefs.GetInt("smax" + tlevel.ToString(), 0); }
 
@@ -40,7 +39,7 @@ public class LevelStarCheck : MonoBehaviour
 			}
 		}
 
-		if (String.Compare(tscene, "levelselect2") == 0) { starsCount = PlayerPrefs.GetInt("smaxM" + checkpoint.ToString(), 0); } else { starsCount = PlayerPrefs.GetInt("smax" + checkpoint.ToString(), 0); }
+		if (String.Compare(tscene, "levelselect2") == 0) { starsCount = PlayerPrefs.GetInt("smaxM" + levelId.ToString(), 0); } else { starsCount = PlayerPrefs.GetInt("smax" + levelId.ToString(), 0); }
 
 
 		if (starsCount > 0)

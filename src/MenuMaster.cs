@@ -33,7 +33,6 @@ public class MenuMaster : MonoBehaviour {
 			Button_Kolay.color = Color.red;
 		}
 			
-		string idd = SystemInfo.deviceUniqueIdentifier;
 
 		myFadeOut = fadeout.GetComponent<FadeOut> ();
 		sound = PlayerPrefs.GetInt ("sound", 0);

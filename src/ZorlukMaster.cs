@@ -71,12 +71,9 @@ public class ZorlukMaster : MonoBehaviour
     /// </summary>
     void fillstars()
     {
-        int xx1 = 24;
-        PlayerPrefs.SetInt("smax" + (xx1).ToString(), 3);
-        xx1 = 25;
-        PlayerPrefs.SetInt("smax" + (xx1).ToString(), 3);
-        xx1 = 26;
-        PlayerPrefs.SetInt("smax" + (xx1).ToString(), 3);
+        PlayerPrefs.SetInt("smax24", 3);
+        PlayerPrefs.SetInt("smax25", 3);
+        PlayerPrefs.SetInt("smax26", 3);
     }
     void Update()
     {
